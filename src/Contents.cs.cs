@@ -550,4 +550,58 @@ namespace Server30
 		Pass,
 		NotPass
 	}
+
+	/// <summary>
+	/// Korean is the language the texts are written in; Locale reads the other languages' texts
+	/// from its table.
+	/// </summary>
+	public enum eSupportLanguage
+	{
+		Korean,
+		English,
+	}
+
+	public enum eSystemOS
+	{
+	}
+
+	public enum eRankGrade
+	{
+	}
+
+	public enum ePvPType
+	{
+	}
+
+	public enum eItemID
+	{
+	}
+
+	public enum eItemQuality
+	{
+	}
+
+	public enum eSCENE
+	{
+	}
+
+	public enum eSkillID
+	{
+	}
+
+	public enum eNPCID
+	{
+	}
+
+	public enum eSystemPopupType
+	{
+	}
+
+	public enum ePurchaseResult
+	{
+	}
+
+	public enum eMarketType
+	{
+	}
 }

@@ -10,4 +10,11 @@ namespace Server30
         /** 아이템 데이터. */
         public I1 i1 = new I1();
     }
+
+    /// <summary>
+    /// 아이템 데이터 클래스.
+    /// </summary>
+    public class I1
+    {
+    }
 }

@@ -1,5 +1,4 @@
 using CodeStage.AntiCheat.ObscuredTypes;
-using GameDBData;
 using JsonFx.Json;
 
 namespace Server30

@@ -47,9 +47,7 @@ public class WebView : SingletonMono_Destroyable<WebView>, iWWWResult
 
 		sendButtonLabel.text = Locale.Text("전송");
 
-		// This local hides the field of the same name, so Show later sees the field as null and
-		// cannot destroy this object.
-		GameObject webViewGameObject = Util.CreateGameObject(eGamePrefabType.UI, "UniWebView");
+		webViewGameObject = Util.CreateGameObject(eGamePrefabType.UI, "UniWebView");
 
 		webViewGameObject.transform.SetParent(webViewContainer.transform);
 		webViewGameObject.transform.localScale = new Vector3(1f, 1f, 1f);
@@ -132,9 +130,9 @@ public class WebView : SingletonMono_Destroyable<WebView>, iWWWResult
 		isOpened = true;
 		Debug.Log("webView.Frame:" + webView.Frame);
 		webView.SetShowToolbar(false, false, true, false);
-		// Handlers are added on every call and never removed, so reopening the same view adds them
-		// again.
+		webView.OnKeyCodeReceived -= WebView_OnKeyCodeReceived;
 		webView.OnKeyCodeReceived += WebView_OnKeyCodeReceived;
+		webView.OnMessageReceived -= WebView_OnMessageReceived;
 		webView.OnMessageReceived += WebView_OnMessageReceived;
 		this.url = url;
 
