@@ -25,9 +25,17 @@ if (panel.sendMessageObject.activeSelf)
 	scene.RunFor(PanelScene.FRAME);
 	Print("MESSAGE typed, a frame later");
 
-	panel.OnClick_Send();
-	scene.RunUntil(() => scene.WebViewObject.LoadCount > 1);
-	Print("OnClick_Send(), the server answered");
+	// A disabled button takes no click, as in the scene.
+	if (panel.sendButton.isEnabled)
+	{
+		panel.OnClick_Send();
+		scene.RunUntil(() => scene.WebViewObject.LoadCount > 1);
+		Print("OnClick_Send(), the server answered");
+	}
+	else
+	{
+		Console.WriteLine("== send button is off: nothing was sent");
+	}
 }
 
 panel.OnClick_Close();
