@@ -16,8 +16,7 @@ namespace Server30
         public string ToJson()
         {
             // Serialized the same way as the other ToJson methods.
-            string json = JsonFx.Json.JsonWriter.Serialize(this);
-            return json;
+            return JsonFx.Json.JsonWriter.Serialize(this);
         }
     }
 }

@@ -148,8 +148,7 @@ namespace Server30
 		{
 			UserSaveDataOrgClass userSaveDataOrg = new UserSaveDataOrgClass();
 			userSaveDataOrg.SetData(this);
-			string json = JsonWriter.Serialize(userSaveDataOrg);
-			return json;
+			return JsonWriter.Serialize(userSaveDataOrg);
 		}
 	}
 }

@@ -59,8 +59,7 @@ namespace Server30
 
 		public string ToJson()
 		{
-			string json = JsonWriter.Serialize(this);
-			return json;
+			return JsonWriter.Serialize(this);
 		}
 
 		/// <summary>

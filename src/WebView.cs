@@ -261,8 +261,7 @@ public class WebView : SingletonMono_Destroyable<WebView>, iWWWResult
 		// Converts platform newlines to "<br>" tags before sending.
 		string message = text.value.Replace(Environment.NewLine, "<br>");
 
-		SingletonMono<WWWManager>.Instance.CallServerAPI((iWWWResult)this,
-			eServerAPIType.SendQuickMessage, message);
+		WWWManager.Instance.CallServerAPI(this, eServerAPIType.SendQuickMessage, message);
 		
 		text.value = string.Empty;
 		textLabel.text = string.Empty;
