@@ -30,11 +30,11 @@ namespace Server30
         public int activeSlotIndex;
 
         /** 캐릭터 장착 아이템 정보. */
-        public ItemInfoClass[] characterItemList = new ItemInfoClass[10];
+        public ItemInfoClass[] characterItemList = new ItemInfoClass[(int)eEquipSlotType.Max];
         /** 스킬 정보. */
         public List<SkillDataClass> skillDataList = new List<SkillDataClass>();
         /** 캐릭터 장착 아이템 정보 2. */
-		public ItemInfoClass[] characterItemList2 = new ItemInfoClass[10];
+		public ItemInfoClass[] characterItemList2 = new ItemInfoClass[(int)eEquipSlotType.Max];
     
         /** 스탯 레벨. */
 		public int[] statLevel = new int[14];

@@ -38,7 +38,7 @@ namespace Server30
         public int expandedArtifactRow;
 
         /** 유저 에셋. */
-        public long[] asset = new long[8];
+        public long[] asset = new long[(int)eAssetType.Max];
 
         /** 던전 티켓 생성 일시. */
         public string dungeonTicketCrateTime = string.Empty;
@@ -119,8 +119,8 @@ namespace Server30
             realMaxStageLevel = data.realMaxStageLevel;
             newStageClearCount = data.newStageClearCount;
             activeRuneSlot = data.activeRuneSlot;
-            // Loops over this array's length, so data.asset must hold at least 8 entries or the
-            // read throws IndexOutOfRangeException.
+            // Loops over this array's length, so data.asset must hold at least eAssetType.Max entries
+            // or the read throws IndexOutOfRangeException.
             for (var i = 0; i < asset.Length; ++i)
             {
                 // Values are copied into this object's own array, so later changes to data.asset
