@@ -76,11 +76,6 @@ namespace Server30
 
 		public MyPvPInfoClass myPvPInfo = new MyPvPInfoClass();
 
-		public UserSaveDataClass()
-		{
-
-		}
-
 		/// <summary>
 		/// Copies every field from the plain record; a field added to both classes must also be
 		/// added here, or it is silently reset.

@@ -36,10 +36,6 @@ public class WebView : SingletonMono_Destroyable<WebView>, iWWWResult
 	private bool isClosedWebView;
 	public static bool isOpened;
 
-	public WebView()
-	{
-	}
-
 	public void Init()
 	{
 		Util.SetTitleFont(title);
