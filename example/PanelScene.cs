@@ -36,7 +36,7 @@ public class PanelScene : IDisposable
 		panel.sendButtonLabel = Child(panel.sendButton.gameObject, "Label").AddComponent<UILabel>();
 
 		server = new GameServer(port);
-		SingletonMono<WWWManager>.Instance.serverURL = "http://127.0.0.1:" + port + "/";
+		WWWManager.Instance.serverURL = "http://127.0.0.1:" + port + "/";
 		Open();
 	}
 
